@@ -131,22 +131,17 @@ namespace QQWeather
                                      "嘉兴市","定海市","金华市","绍兴市","宁波市",
                                      "衢州市","丽水市","台州市","温州市"
             };
-            // This list holds the same county name more than once, so it shows up as repeated
-            // entries in the drop-down. Every copy maps to the same code.
             string[] hainan = new string[]{"海口市","三亚市","屯昌市","琼海市","儋州市",
                                    "文昌市","万宁市","东方市","澄迈市","定安市","临高市",
-                                   "白沙黎族自治县","乐东黎族自治县","乐东黎族自治县",
-                                   "乐东黎族自治县","琼中黎族苗族自治县"
+                                   "白沙黎族自治县","乐东黎族自治县","陵水黎族自治县",
+                                   "保亭黎族苗族自治县","琼中黎族苗族自治县"
             };
             string[] hubei = new string[]{"襄樊市","荆门市","黄冈市","恩施州","武汉市",
                                   "黄石市","鄂州市","孝感市","咸宁市","随州市",
                                   "仙桃市","天门市","潜江市","神农架市"
             };
-            // Names here are matched against cityToCode exactly as written. A name with no case
-            // there, such as one that appears in another province's section, gives an empty code
-            // or the code from that other section.
             string[] hunan = new string[]{"张家界市","岳阳市","怀化市","长沙市","邵阳市",
-                                  "益阳市","郴州市","桑植市","沅陵市","南充市",
+                                  "益阳市","郴州市","桑植市","沅陵市","南岳市",
                                   "株洲市","湘潭市","衡阳市","娄底市","常德市"
             };
             string[] gansu = new string[]{"张掖市","金昌市","武威市","兰州市",
