@@ -641,8 +641,7 @@ namespace QQWeather
                             break;
             case "运城市" : code = "93";
                             break;
-            // This code is the same as the one given to 滁州市, so both cities load the same page.
-            case "晋城市" : code = "95";
+            case "晋城市" : code = "94";
                             break;
             case "五台山市" : code = "381";
                             break;
@@ -722,7 +721,7 @@ namespace QQWeather
                             break;
             case "来宾市" : code = "342";
                             break;
-            case "崇左市" : code = "28";
+            case "崇左市" : code = "343";
                             break;
             case "昌吉州" : code = "19";
                             break;
@@ -736,7 +735,6 @@ namespace QQWeather
                             break;
             case "博尔塔拉州" : code = "27";
                             break;
-            // This shares its code with 崇左市, so those two cities also load the same page.
             case "乌鲁木齐市" : code = "28";
                             break;
             case "吐鲁番市" : code = "31";
@@ -1007,9 +1005,7 @@ namespace QQWeather
                             break;
             case "白银市" : code = "58";
                             break;
-            // This code is far above the others in this section. It is written as given and passed
-            // through unchanged.
-            case "定西市" : code = "608";
+            case "定西市" : code = "60";
                             break;
             case "平凉市" : code = "90";
                             break;

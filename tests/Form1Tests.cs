@@ -90,15 +90,17 @@ namespace QQWeather.Tests
         }
 
         [Fact]
-        public void EveryListedCityHasACodeAndAppearsOnce()
+        public void EveryListedCityHasItsOwnCodeAndAppearsOnce()
         {
             var seen = new HashSet<string>();
+            var codes = new HashSet<string>();
             for (int k = 0; k < tscboxPro.Items.Count; k++)
             {
                 tscboxPro.SelectedIndex = k;
                 foreach (string city in Items(tscboxCity))
                 {
                     Assert.NotEqual("", CityToCode(city));
+                    Assert.True(codes.Add(CityToCode(city)), city + " shares its code with another city");
                     Assert.True(seen.Add(city), city + " is listed twice");
                 }
             }
