@@ -99,8 +99,9 @@ namespace QQWeather.Tests
                 tscboxPro.SelectedIndex = k;
                 foreach (string city in Items(tscboxCity))
                 {
-                    Assert.NotEqual("", CityToCode(city));
-                    Assert.True(codes.Add(CityToCode(city)), city + " shares its code with another city");
+                    string code = CityToCode(city);
+                    Assert.NotEqual("", code);
+                    Assert.True(codes.Add(code), city + " shares its code with another city");
                     Assert.True(seen.Add(city), city + " is listed twice");
                 }
             }
