@@ -97,7 +97,7 @@ namespace QQWeather
             this.tsbtnWeather.Name = "tsbtnWeather";
             this.tsbtnWeather.Size = new System.Drawing.Size(73, 22);
             this.tsbtnWeather.Text = "天气查询";
-            this.tsbtnWeather.Click += new System.EventHandler(this.tsbtnOk_Click);
+            this.tsbtnWeather.Click += new System.EventHandler(this.tsbtnWeather_Click);
             // 
             // toolStripSeparator3
             // 

@@ -1274,7 +1274,7 @@ namespace QQWeather
         /// Loads the forecast page for the selected city. The URL is the fixed prefix, then the
         /// code, then ".htm"; for 北京市 (code "125") that gives ".../07_dc125.htm".
         /// </summary>
-        private void tsbtnOk_Click(object sender, EventArgs e)
+        private void tsbtnWeather_Click(object sender, EventArgs e)
         {
             // The city box is a DropDownList, so Text is either a listed name or, with nothing
             // selected, empty. An empty name gives an empty code.
@@ -1286,7 +1286,7 @@ namespace QQWeather
         }
 
         /// <summary>
-        /// Same as tsbtnOk_Click but with the "07_zsdc" prefix for the living-indices page. For 上海市
+        /// Same as tsbtnWeather_Click but with the "07_zsdc" prefix for the living-indices page. For 上海市
         /// (code "252") that gives ".../07_zsdc252.htm". Both handlers use the same code, so one
         /// table serves both pages.
         /// </summary>
