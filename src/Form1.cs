@@ -47,9 +47,9 @@ namespace QQWeather
             string[] beijing = new string[]{"北京市"};
             string[] shanghai = new string[]{"上海市"};
             string[] tianjin = new string[]{"天津市", "塘沽区"};
-            string[] chongqin = new string[]{"奉节区", "重庆市", "涪陵区"};
+            string[] chongqing = new string[]{"奉节区", "重庆市", "涪陵区"};
             string[] xianggang = new string[]{"香港"};
-            string[] aomeng = new string[]{"澳门"};
+            string[] aomen = new string[]{"澳门"};
             string[] taiwan = new string[]{"台北市"};
             string[] yunnan = new string[]{"昭通市", "丽江市", "曲靖市", "保山市",
                                     "大理州", "楚雄州", "昆明市", "瑞丽市", 
@@ -72,7 +72,7 @@ namespace QQWeather
                                     "广元市","内江市","广安市","眉山市",
                                     "资阳市","凉山州"
             };
-            string[] ninxia = new string[]{"石嘴山市","银川市","吴忠市","固原市"
+            string[] ningxia = new string[]{"石嘴山市","银川市","吴忠市","固原市"
             };
             string[] anhui = new string[]{"淮南市","马鞍山市","淮北市","铜陵市",
                                   "滁州市","巢湖市","池州市","宣城市",
@@ -162,7 +162,7 @@ namespace QQWeather
                                      "朝阳市","锦州市","鞍山市","沈阳市","本溪市",
                                      "抚顺市","营口市","丹东市","瓦房店市","大连市"
             };
-            string[] shanxi1 = new string[]{"榆林市","延安市","西安市","渭南市",
+            string[] shaanxi = new string[]{"榆林市","延安市","西安市","渭南市",
                                     "汉中市","商洛市","安康市","铜川市","宝鸡市","咸阳市"
             };
             string[] qinghai = new string[]{"海北州","海南州","西宁市","玉树州",
@@ -196,9 +196,9 @@ namespace QQWeather
                     }
                     break;
                 case 4 :
-                    for (int n = 0; n < chongqin.Length; n++)
+                    for (int n = 0; n < chongqing.Length; n++)
                     {
-                        this.tscboxCity.Items.Add(chongqin[n]);
+                        this.tscboxCity.Items.Add(chongqing[n]);
                     }
                     break;
                 case 5 :
@@ -208,9 +208,9 @@ namespace QQWeather
                     }
                     break;
                 case 6 :
-                    for (int n = 0; n < aomeng.Length; n++)
+                    for (int n = 0; n < aomen.Length; n++)
                     {
-                        this.tscboxCity.Items.Add(aomeng[n]);
+                        this.tscboxCity.Items.Add(aomen[n]);
                     }
                     break;
                 case 7 :
@@ -244,9 +244,9 @@ namespace QQWeather
                     }
                     break;
                 case 12 :
-                    for (int n = 0; n < ninxia.Length; n++)
+                    for (int n = 0; n < ningxia.Length; n++)
                     {
-                        this.tscboxCity.Items.Add(ninxia[n]);
+                        this.tscboxCity.Items.Add(ningxia[n]);
                     }
                     break;
                 case 13 :
@@ -364,9 +364,9 @@ namespace QQWeather
                     }
                     break;
                 case 32 :
-                    for (int n = 0; n < shanxi1.Length; n++)
+                    for (int n = 0; n < shaanxi.Length; n++)
                     {
-                        this.tscboxCity.Items.Add(shanxi1[n]);
+                        this.tscboxCity.Items.Add(shaanxi[n]);
                     }
                     break;
                 case 33 :
