@@ -16,16 +16,16 @@ namespace QQWeather
         /// </summary>
         private void init()
         {
-            string[] tmp_pro = new string[]{"北京市", "上海市", "天津市", "重庆市", "香港", "澳门",
+            string[] provinces = new string[]{"北京市", "上海市", "天津市", "重庆市", "香港", "澳门",
                                            "台湾省", "云南省", "内蒙古", "吉林省", "四川省", "宁夏",
                                            "安徽省", "山东省", "山西省", "广东省", "广西省", "新疆",
                                            "江苏省", "江西省", "河北省", "河南省", "浙江省", "海南省",
                                            "湖北省", "湖南省","甘肃省", "福建省", "西藏", "贵州省",
                                            "辽宁省", "陕西省", "青海省", "黑龙江省"
             };
-            for (int i = 0; i < tmp_pro.Length; i++)
+            for (int i = 0; i < provinces.Length; i++)
             {
-                this.tscboxPro.Items.Add(tmp_pro[i]);
+                this.tscboxPro.Items.Add(provinces[i]);
             }
             // Setting SelectedIndex raises SelectedIndexChanged, so the city box is filled at
             // start-up with no user action. For this to work, the handler must already be wired,
